@@ -248,3 +248,20 @@ namespace KillLogi.My
         }
     }
 }
+
+namespace KillLogi.My
+{
+    internal partial class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
+    {
+        [global::System.STAThread()]
+        internal static void Main(string[] Args)
+        {
+            global::KillLogi.My.MyProject.Application.Run(Args);
+        }
+
+        protected override void OnCreateMainForm()
+        {
+            MainForm = global::KillLogi.My.MyProject.Forms.Form1;
+        }
+    }
+}
